@@ -37,6 +37,13 @@ namespace CsvDictionary.Tests
 			target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
 		}
 
+		string Search(string text)
+		{
+			Control<TextBox>("word").Text=text;
+			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
+			return Control<TextBox>("mean").Text;
+		}
+
 		[Fact]
 		public void TypedPathThatDoesNotExistShowsTheFileError()
 		{
@@ -54,31 +61,22 @@ namespace CsvDictionary.Tests
 			Raise(dialog, "OnFileOk", new CancelEventArgs());
 			Assert.Equal(file, Control<TextBox>("path").Text);
 			Control<RadioButton>("dic1").Checked=true;
-			Control<TextBox>("word").Text="hello";
-			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
-			Assert.Equal("salaam", Control<TextBox>("mean").Text);
+			Assert.Equal("salaam", Search("hello"));
 		}
 
 		[Fact]
 		public void DictionaryOneBySearchButton()
 		{
 			Control<RadioButton>("dic1").Checked=true;
-			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
-			Assert.Equal("Please Set the path to the Dictionary !", Control<TextBox>("mean").Text);
+			Assert.Equal("Please Set the path to the Dictionary !", Search("book"));
 
 			Control<TextBox>("path").Text=file;
-			Control<TextBox>("word").Text=" Book ";
-			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
-			Assert.Equal("kitab", Control<TextBox>("mean").Text);
+			Assert.Equal("kitab", Search(" Book "));
 
-			Control<TextBox>("word").Text="absent";
-			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
-			Assert.Equal("NOT Found", Control<TextBox>("mean").Text);
+			Assert.Equal("NOT Found", Search("absent"));
 
 			Control<RadioButton>("dic1").Checked=false;
-			Control<TextBox>("word").Text="book";
-			Raise(Control<Button>("search"), "OnClick", EventArgs.Empty);
-			Assert.Equal("NOT Found", Control<TextBox>("mean").Text);
+			Assert.Equal("NOT Found", Search("book"));
 		}
 
 		[Fact]
