@@ -18,7 +18,8 @@ namespace CsvDictionary.Tests
 
 		public MainTests()
 		{
-			File.WriteAllLines(file, new[] { "hello,salaam", "book,kitab" });
+			// "book" with no comma comes before its entry, and each search must pass over it.
+			File.WriteAllLines(file, new[] { "hello,salaam", "book", "book,kitab" });
 		}
 
 		public void Dispose()

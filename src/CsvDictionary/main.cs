@@ -64,7 +64,7 @@ namespace CsvDictionary
 						// Matches on the exact first field, with no trimming, against the
 						// lower-cased input, so a first column holding capitals or spaces around
 						// the comma never matches.
-						if (one[0]==word.Text.Trim().ToLower())
+						if (one.Length>1 && one[0]==word.Text.Trim().ToLower())
 						{
 							mean.Text=one[1];
 							// Returning on a match skips reader.Close(), so the file stays open
@@ -103,10 +103,8 @@ namespace CsvDictionary
 						string[] two=new string[2];
 						two=l2.Split(',');
 						
-						// A line with no comma splits into one field, so two[1] throws
-						// IndexOutOfRangeException; the general catch then shows its message and
-						// the search stops.
-						if (two[1]==word.Text.Trim().ToLower())
+						// A line with no comma splits into one field and is passed over.
+						if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
 						{
 							mean.Text=two[0];
 							return;
@@ -166,7 +164,7 @@ namespace CsvDictionary
 							string l1=reader.ReadLine();
 							string[] one=new string[2];
 							one=l1.Split(',');
-							if (one[0]==word.Text.Trim().ToLower())
+							if (one.Length>1 && one[0]==word.Text.Trim().ToLower())
 							{
 								mean.Text=one[1];
 								return;
@@ -202,7 +200,7 @@ namespace CsvDictionary
 							string[] two=new string[2];
 							two=l2.Split(',');
 							
-							if (two[1]==word.Text.Trim().ToLower())
+							if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
 							{
 								mean.Text=two[0];
 								return;
