@@ -78,6 +78,11 @@ namespace CsvDictionary.Tests
 
 			Control<RadioButton>("dic1").Checked=false;
 			Assert.Equal("NOT Found", Search("book"));
+
+			Control<RadioButton>("dic1").Checked=true;
+			Assert.Equal("salaam", Search("hello"));
+			Control<TextBox>("path").Text=file+".missing";
+			Assert.Equal("Please Set the path to the Dictionary !", Search("book"));
 		}
 
 		[Fact]

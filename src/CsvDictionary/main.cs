@@ -51,11 +51,12 @@ namespace CsvDictionary
 				catch (Exception ex)
 				{
 					mean.Text=ex.Message;
+					reader=null;
 				}
 				try
 				{
-					// If the path never opened, reader is null (or the last reader opened) and
-					// this throws NullReferenceException, shown as the set-path notice.
+					// If the path did not open, reader is null and this throws
+					// NullReferenceException, shown as the set-path notice.
 					while(!reader.EndOfStream)
 					{
 						string l1=reader.ReadLine();
@@ -94,6 +95,7 @@ namespace CsvDictionary
 				catch (Exception ex)
 				{
 					mean.Text=ex.Message;
+					reader=null;
 				}
 				try
 				{
@@ -156,6 +158,7 @@ namespace CsvDictionary
 					catch (Exception ex)
 					{
 						mean.Text=ex.Message;
+						reader=null;
 					}
 					try
 					{
@@ -191,6 +194,7 @@ namespace CsvDictionary
 					catch (Exception ex)
 					{
 						mean.Text=ex.Message;
+						reader=null;
 					}
 					try
 					{
