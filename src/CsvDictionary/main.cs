@@ -24,6 +24,7 @@ namespace CsvDictionary
 				try
 				{
 					reader=new System.IO.StreamReader(path.Text.Trim());
+					reader.Close();
 				}
 				catch (Exception ex)
 				{
@@ -68,8 +69,7 @@ namespace CsvDictionary
 						if (one.Length>1 && one[0]==word.Text.Trim().ToLower())
 						{
 							mean.Text=one[1];
-							// Returning on a match skips reader.Close(), so the file stays open
-							// until the reader is collected.
+							reader.Close();
 							return;
 						}
 					} 
@@ -109,6 +109,7 @@ namespace CsvDictionary
 						if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
 						{
 							mean.Text=two[0];
+							reader.Close();
 							return;
 						}
 					}
@@ -136,6 +137,7 @@ namespace CsvDictionary
 			try
 			{
 				reader=new System.IO.StreamReader(path.Text.Trim());
+				reader.Close();
 			}
 			catch (Exception ex)
 			{
@@ -170,6 +172,7 @@ namespace CsvDictionary
 							if (one.Length>1 && one[0]==word.Text.Trim().ToLower())
 							{
 								mean.Text=one[1];
+								reader.Close();
 								return;
 							}
 						}
@@ -207,6 +210,7 @@ namespace CsvDictionary
 							if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
 							{
 								mean.Text=two[0];
+								reader.Close();
 								return;
 							}
 						}
