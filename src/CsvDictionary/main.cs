@@ -37,7 +37,8 @@ namespace CsvDictionary
 		/// </summary>
 		void word_MouseClick(object sender, MouseEventArgs e)
 		{
-			word.Text="";
+			if (word.Text=="Type the word you want to seach here!")
+				word.Text="";
 		}
 		void search_Click(object sender, EventArgs e)
 		{
