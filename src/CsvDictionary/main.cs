@@ -61,9 +61,7 @@ namespace CsvDictionary
 					// NullReferenceException, shown as the set-path notice.
 					while(!reader.EndOfStream)
 					{
-						string l1=reader.ReadLine();
-						string[] one=new string[2];
-						one=l1.Split(',');
+						string[] one=reader.ReadLine().Split(',');
 						// Matches on the exact first field, with no trimming, against the
 						// lower-cased input, so a first column holding capitals or spaces around
 						// the comma never matches.
@@ -102,9 +100,7 @@ namespace CsvDictionary
 				{
 					while(!reader.EndOfStream)
 					{
-						string l2=reader.ReadLine();
-						string[] two=new string[2];
-						two=l2.Split(',');
+						string[] two=reader.ReadLine().Split(',');
 						
 						// A line with no comma splits into one field and is passed over.
 						if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
@@ -167,9 +163,7 @@ namespace CsvDictionary
 					{
 						while(!reader.EndOfStream)
 						{
-							string l1=reader.ReadLine();
-							string[] one=new string[2];
-							one=l1.Split(',');
+							string[] one=reader.ReadLine().Split(',');
 							if (one.Length>1 && one[0]==word.Text.Trim().ToLower())
 							{
 								mean.Text=one[1];
@@ -204,9 +198,7 @@ namespace CsvDictionary
 					{
 						while(!reader.EndOfStream)
 						{
-							string l2=reader.ReadLine();
-							string[] two=new string[2];
-							two=l2.Split(',');
+							string[] two=reader.ReadLine().Split(',');
 							
 							if (two.Length>1 && two[1]==word.Text.Trim().ToLower())
 							{
